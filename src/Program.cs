@@ -1,0 +1,46 @@
+using System;
+using System.Windows.Forms;
+
+namespace RadanUpdate
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+
+            String updateMessage = "manualCheck-false"; //Is NOT a manual update
+
+            //To download update regardless of date
+            if (args.Length != 0)
+            {
+                // Only the first argument counts, and only an exact, case-sensitive
+                // "manualCheck-true" forces the window.
+                updateMessage = args[0];
+            }
+
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            try
+            {
+                DateTime dt = DateTime.Today;
+                int cmp =  Properties.Settings.Default.NextUpdateCheckDate.CompareTo(dt);
+                // Compares date and time against today's midnight, so a stored check at 10:31
+                // today waits until tomorrow.
+                if (cmp <= 0 || updateMessage.Equals("manualCheck-true"))
+                {
+                    Application.Run(new RadanUpdates()); //actual call to update program
+                }
+            }
+            catch (ObjectDisposedException)
+            {
+                Application.Exit();
+            }
+
+        }
+    }
+}
