@@ -28,9 +28,7 @@ namespace RadanUpdate
             try
             {
                 DateTime dt = DateTime.Today;
-                int cmp =  Properties.Settings.Default.NextUpdateCheckDate.CompareTo(dt);
-                // Compares date and time against today's midnight, so a stored check at 10:31
-                // today waits until tomorrow.
+                int cmp =  Properties.Settings.Default.NextUpdateCheckDate.Date.CompareTo(dt);
                 if (cmp <= 0 || updateMessage.Equals("manualCheck-true"))
                 {
                     Application.Run(new RadanUpdates()); //actual call to update program
