@@ -27,9 +27,7 @@ namespace RadanUpdate
 
             try
             {
-                DateTime dt = DateTime.Today;
-                int cmp =  Properties.Settings.Default.NextUpdateCheckDate.Date.CompareTo(dt);
-                if (cmp <= 0 || updateMessage.Equals("manualCheck-true"))
+                if (Properties.Settings.Default.NextUpdateCheckDate.Date.CompareTo(DateTime.Today) <= 0 || updateMessage.Equals("manualCheck-true"))
                 {
                     Application.Run(new RadanUpdates()); //actual call to update program
                 }
